@@ -283,9 +283,9 @@ namespace WinformsDrabetroEtiquetteDesktopTest
                 }
             }
 
-            if (textBoxInterlocuteur2 != null || textBoxEmail2 != null || textBoxTel2 != null)
+            if (textBoxInterlocuteur2.Text != "" || textBoxEmail2.Text != "" || textBoxTel2.Text != "")
             {
-                if (textBoxInterlocuteur2 == null || textBoxEmail2 == null || textBoxTel2 == null)
+                if (textBoxInterlocuteur2.Text == "" || textBoxEmail2.Text == "" || textBoxTel2.Text == "")
                 {
                     MessageBox.Show("Si vous souhaitez indiquer un deuxièmre interlocuteur, renseignez tous les champs!");
                     return;

@@ -36,9 +36,9 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             return _fournisseurs;
         }
 
-        private void Fornisseurs_Load(object sender, EventArgs e)
+        private async void Fornisseurs_Load(object sender, EventArgs e)
         {
-            entrepriseBindingSource.DataSource = Repositories.FournisseurRepository.dataFournisseurs();
+            entrepriseBindingSource.DataSource = await Repositories.FournisseurRepository.dataFournisseurs();
         }
 
 

@@ -261,7 +261,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
             }
             Graphic1.DrawImage(test_changed, Point.Empty);
             Graphic1.Dispose();
-            return resizeImage(test1, test1, bande, hasKit, hasIdentifiant, sizeBarcode);
+            return resizeImage(test1, test_changed, bande, hasKit, hasIdentifiant, sizeBarcode);
         }
 
         /// <summary>

@@ -1,0 +1,8 @@
+namespace WinformsDrabetroEtiquetteDesktopTest.Models
+{
+    public class Role
+    {
+        public int id { get; set; }
+        public string name { get; set; }
+    }
+}

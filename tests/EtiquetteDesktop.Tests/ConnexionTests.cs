@@ -1,0 +1,46 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace WinformsDrabetroEtiquetteDesktopTest.Tests
+{
+    public class ConnexionTests : AppTest
+    {
+        [Fact]
+        public void Administrator_and_user_log_in_and_get_their_role()
+        {
+            Ui(() =>
+            {
+                foreach (var (email, password, admin) in new[] { ("admin@example.test", "Admin#2024", true), ("user@example.test", "User#2024", false) })
+                {
+                    var connexion = new Connexion();
+                    connexion.Show();
+                    Type(connexion, "textBoxEmail", email);
+                    Type(connexion, "textBoxPassword", password);
+                    Click(connexion, "buttonConnexion");
+                    WaitFor(() => connexion.DialogResult == DialogResult.OK, "the login of " + email);
+                    Assert.Equal(admin, connexion.is_admin);
+                    Assert.NotNull(Program.token);
+                    connexion.Close();
+                }
+            });
+        }
+    
+        [Fact]
+        public void Wrong_password_and_empty_field_are_refused_with_their_message()
+        {
+            Ui(() =>
+            {
+                var connexion = new Connexion();
+                connexion.Show();
+                Type(connexion, "textBoxEmail", "admin@example.test");
+                Click(connexion, "buttonConnexion");
+                WaitForMessage("Veuillez remplir tous les champs.");
+                Type(connexion, "textBoxPassword", "Admin#2025");
+                Click(connexion, "buttonConnexion");
+                WaitForMessage("L'adresse mail ou le mot de passe n'est pas correct.");
+                Assert.Equal(DialogResult.None, connexion.DialogResult);
+                Assert.Null(Program.token);
+            });
+        }
+    }
+}

@@ -236,7 +236,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 using (var client = new HttpClient())
                 {
                     client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", Program.token);
-                    return client.GetStringAsync(Program.baseurlApi + route);
+                    return client.GetStringAsync(Program.baseurlApi + route).Result;
                 }
             }).Result;
         }

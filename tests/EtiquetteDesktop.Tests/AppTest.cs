@@ -34,6 +34,8 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
         /// <summary>Paths typed into the file dialogs; a dialog is cancelled when empty.</summary>
         protected readonly Queue<string> Files = new Queue<string>();
         /// <summary>A fresh folder for the test's files.</summary>
+        /// <summary>Works the program's own modal forms (such as PrintSettings) when they open.</summary>
+        protected Action<Form> OnDialog;
         /// <summary>An exception that escaped an event handler of the program.</summary>
         private static Exception handlerFailure;
         protected readonly string Dir = Path.Combine(Path.GetTempPath(), "etiquette-tests-" + Guid.NewGuid().ToString("N"));
@@ -222,6 +224,27 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
             Field<TextBox>(form, textBox).Text = text;
         }
 
+        /// <summary>
+        /// Plugs one stand-in USB printer in (a file of the SATO_USB_DIR folder) and returns the
+        /// file that receives its jobs.
+        /// </summary>
+        protected string PlugPrinter()
+        {
+            string folder = Path.Combine(Dir, "usb");
+            Directory.CreateDirectory(folder);
+            string port = Path.Combine(folder, "USB001");
+            File.WriteAllText(port, "SATO CL4NX\n");
+            Environment.SetEnvironmentVariable("SATO_USB_DIR", folder);
+            return port;
+        }
+
+        /// <summary>What the printer received after its name line, as the 1252 code page reads it.</summary>
+        protected static string Received(string port)
+        {
+            string all = System.Text.Encoding.GetEncoding(1252).GetString(File.ReadAllBytes(port));
+            return all.Substring(all.IndexOf('\n') + 1);
+        }
+
         /// <summary>Logs in through the program's own call, which keeps the token.</summary>
         protected void Login(string email = "admin@example.test", string password = "Admin#2024")
         {
@@ -265,6 +288,9 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
         /// </summary>
         private void AnswerDialogs(object sender, EventArgs e)
         {
+            // A form is worked only once no message box is open: one shown from its Load means
+            // the form is not ready yet.
+            bool boxOpen = Application.OpenForms.Cast<Form>().Any(f => f.Visible && f.GetType().Name == "MessageBoxForm");
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!form.Visible || answered.Contains(form))
@@ -288,6 +314,12 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                     }
                     Field<ComboBox>(dialog, "fileNameComboBox").Text = Files.Dequeue();
                     Call(dialog, "OnClickOpenSaveButton", null, EventArgs.Empty);
+                }
+                else if (form.Modal && OnDialog != null && !boxOpen)
+                {
+                    answered.Add(form);
+                    // Posted, so that the timer ticks again for the message boxes it may open.
+                    form.BeginInvoke(OnDialog, form);
                 }
             }
         }

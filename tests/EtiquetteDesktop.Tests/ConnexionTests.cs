@@ -42,5 +42,29 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 Assert.Null(Program.token);
             });
         }
+    
+        [Fact]
+        public void The_two_links_call_the_site_redirects()
+        {
+            Ui(() =>
+            {
+                var connexion = new Connexion();
+                connexion.Show();
+                foreach (var (link, redirect) in new[] { ("linkLabelMotDePasseOublie", "redirectForResetPassword"), ("linkLabelPremiereConnexion", "redirectForFirstLogin") })
+                {
+                    var label = Field<LinkLabel>(connexion, link);
+                    try
+                    {
+                        Call(label, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(label.Links[0]));
+                    }
+                    catch (System.Reflection.TargetInvocationException e)
+                    {
+                        // A host without a browser refuses to open the page: the redirect was called.
+                        Assert.IsType<System.ComponentModel.Win32Exception>(e.InnerException);
+                        Assert.Contains("ConnexionRepository." + redirect, e.InnerException.StackTrace);
+                    }
+                }
+            });
+        }
     }
 }

@@ -20,24 +20,22 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
 {
     /// <summary>
     /// Base of the tests: starts the API stand-in (stubs/Api) on a free loopback port for each
-    /// test and points the program at it, runs the test's forms on a thread of their own, answers
+    /// test and points the program at it, runs the test's forms on the UI thread, answers
     /// the message boxes and file dialogs they open, and closes every window at the end.
     /// </summary>
     public abstract class AppTest : IDisposable
     {
         private readonly Process api;
         private readonly HashSet<Form> answered = new HashSet<Form>();
-        /// <summary>Texts of the message boxes shown, in order.</summary>
+        /// <summary>Texts of the message boxes shown, in order; each is answered Yes or OK.</summary>
         protected readonly List<string> Messages = new List<string>();
-        /// <summary>Answers to Yes/No boxes; Yes when empty.</summary>
-        protected readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
         /// <summary>Paths typed into the file dialogs; a dialog is cancelled when empty.</summary>
         protected readonly Queue<string> Files = new Queue<string>();
-        /// <summary>A fresh folder for the test's files.</summary>
         /// <summary>Works the program's own modal forms (such as PrintSettings) when they open.</summary>
         protected Action<Form> OnDialog;
         /// <summary>An exception that escaped an event handler of the program.</summary>
         private static Exception handlerFailure;
+        /// <summary>A fresh folder for the test's files.</summary>
         protected readonly string Dir = Path.Combine(Path.GetTempPath(), "etiquette-tests-" + Guid.NewGuid().ToString("N"));
 
         protected AppTest()
@@ -302,7 +300,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                     answered.Add(form);
                     Messages.Add(Field<string>(form, "msgbox_text"));
                     bool yesNo = Field<MessageBoxButtons>(form, "msgbox_buttons") == MessageBoxButtons.YesNo;
-                    form.DialogResult = yesNo ? (Answers.Count > 0 ? Answers.Dequeue() : DialogResult.Yes) : DialogResult.OK;
+                    form.DialogResult = yesNo ? DialogResult.Yes : DialogResult.OK;
                 }
                 else if (form.GetType().Name == "DialogForm" && Field<object>(form, "owner") is FileDialog dialog)
                 {

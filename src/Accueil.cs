@@ -42,6 +42,8 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             child.MdiParent = this;
             child.StartPosition = FormStartPosition.CenterScreen;
             child.Show();
+            // An open screen comes back in front of the others.
+            child.Activate();
         }
 
         private void Accueil_Load(object sender, EventArgs e)

@@ -136,7 +136,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             this.dataGridViewBande.ReadOnly = true;
             this.dataGridViewBande.RowHeadersVisible = false;
             this.dataGridViewBande.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridViewBande.Size = new System.Drawing.Size(919, 368);
+            this.dataGridViewBande.Size = new System.Drawing.Size(919, 308);
             this.dataGridViewBande.TabIndex = 2;
             // 
             // bandeBindingSource
@@ -260,7 +260,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             // 
             this.labelAjoutBande.AutoSize = true;
             this.labelAjoutBande.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelAjoutBande.Location = new System.Drawing.Point(14, 449);
+            this.labelAjoutBande.Location = new System.Drawing.Point(14, 389);
             this.labelAjoutBande.Name = "labelAjoutBande";
             this.labelAjoutBande.TabIndex = 3;
             this.labelAjoutBande.Text = "Ajout d'une bande";
@@ -270,7 +270,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             // 
             this.labelModificationBande.AutoSize = true;
             this.labelModificationBande.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelModificationBande.Location = new System.Drawing.Point(14, 449);
+            this.labelModificationBande.Location = new System.Drawing.Point(14, 389);
             this.labelModificationBande.Name = "labelModificationBande";
             this.labelModificationBande.TabIndex = 4;
             this.labelModificationBande.Text = "Modification de la bande";
@@ -633,7 +633,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             this.panelEdition.Controls.Add(this.labelFournisseur);
             this.panelEdition.Controls.Add(this.textBoxReference);
             this.panelEdition.Controls.Add(this.labelReference);
-            this.panelEdition.Location = new System.Drawing.Point(14, 480);
+            this.panelEdition.Location = new System.Drawing.Point(14, 420);
             this.panelEdition.Name = "panelEdition";
             this.panelEdition.Size = new System.Drawing.Size(919, 290);
             this.panelEdition.TabIndex = 44;
@@ -643,7 +643,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(942, 780);
+            this.ClientSize = new System.Drawing.Size(942, 720);
             this.Controls.Add(this.panelEdition);
             this.Controls.Add(this.labelModificationBande);
             this.Controls.Add(this.labelAjoutBande);

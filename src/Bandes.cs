@@ -97,8 +97,10 @@ namespace WinformsDrabetroEtiquetteDesktopTest
                 comboBoxAntenne.SelectedItem = current_bande.inlay_antenna_selection ?? "Standard";
             }
             groupBoxInlay.Enabled = checkBoxInlay.Checked;
-            Size = new Size(this.Width, 780);
-            CenterToScreen();
+            // The window ends below the edit panel, in the display's own scale, and is centred in the
+            // main window's client area, its parent.
+            ClientSize = new Size(ClientSize.Width, panelEdition.Bottom + 10);
+            Top = (Parent.ClientSize.Height - Height) / 2;
         }
 
         private void buttonAjoutBande_Click(object sender, EventArgs e)
@@ -183,7 +185,8 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             else if (is_update)
             {
                 Bande bande = await BandeRepository.updateBande(current_bande, formContent);
-                bandeBindingSource[bandeBindingSource.Position] = bande;
+                // The row of the band being edited, which need not be the one selected now.
+                bandeBindingSource[((List<Bande>)bandeBindingSource.DataSource).FindIndex(b => b.id == current_bande.id)] = bande;
                 refreshGrid();
                 MessageBox.Show("La bande " + bande.reference + " a été mise à jour");
             }

@@ -373,6 +373,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
 
                 // The id is read from the row selected in the grid at save time.
                 Entreprise value = await ClientRepository.updateClient(this.dataGridViewClient.CurrentRow.Cells[0].Value.ToString(), formContent);
+                entrepriseBindingSource[entrepriseBindingSource.Position] = value;
                 entrepriseBindingSource.ResetBindings(false);
                 dataGridViewClient.EndEdit();
                 dataGridViewClient.DataSource = null;

@@ -351,6 +351,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
 
                 // The id sent is the one in the grid's current row at the moment of saving.
                 Entreprise updated_entreprise = await EntrepriseRepository.update(dataGridViewEntreprise.CurrentRow.Cells[0].Value.ToString(), form);
+                entrepriseBindingSource[entrepriseBindingSource.Position] = updated_entreprise;
 
                 entrepriseBindingSource.ResetBindings(false);
                 this.dataGridViewEntreprise.EndEdit();

@@ -272,6 +272,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
                 // The id comes from the grid row that is current when the user submits, not from
                 // current_fournisseur.
                 newFournisseur = await Repositories.FournisseurRepository.update(dataGridViewFournisseur.CurrentRow.Cells[0].Value.ToString(), formContent);
+                entrepriseBindingSource[entrepriseBindingSource.Position] = newFournisseur;
                 entrepriseBindingSource.ResetBindings(false);
                 dataGridViewFournisseur.EndEdit();
                 dataGridViewFournisseur.DataSource = null;

@@ -186,6 +186,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             this.comboBoxClientSelection.SelectedItem = null;
             this.comboBoxPrintOrExport.SelectedItem = null;
             this.comboBoxFiltreBande.SelectedItem = null;
+            this.checkBoxStorage.Checked = false;
             this.dataGridViewResultats.DataSource = etiquetteBindingSource;
         }
 

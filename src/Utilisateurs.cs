@@ -66,8 +66,10 @@ namespace WinformsDrabetroEtiquetteDesktopTest
                 comboBoxRole.SelectedValue = current_user.role_id;
                 comboBoxEntreprise.SelectedValue = current_user.entreprise_id;
             }
-            Size = new Size(this.Width, 630);
-            CenterToScreen();
+            // The window ends below the edit panel, in the display's own scale, and is centred in the
+            // main window's client area, its parent.
+            ClientSize = new Size(ClientSize.Width, panelEdition.Bottom + 10);
+            Top = (Parent.ClientSize.Height - Height) / 2;
         }
 
         private void buttonAjoutUtilisateur_Click(object sender, EventArgs e)
@@ -97,7 +99,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
                 return;
             }
             if (!Verification.verificationInterlocuteur(textBoxNom.Text, "nom de l'utilisateur")) { return; }
-            if (!Verification.verificationEmail(textBoxEmail.Text, "l'adresse mail")) { return; }
+            if (!Verification.verificationEmail(textBoxEmail.Text, "mail")) { return; }
 
             FormUrlEncodedContent formContent = new FormUrlEncodedContent(new Dictionary<string, string>
             {
@@ -117,7 +119,8 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             else if (is_update)
             {
                 User user = await UtilisateurRepository.update(current_user.id, formContent);
-                userBindingSource[userBindingSource.Position] = user;
+                // The row of the user being edited, which need not be the one selected now.
+                userBindingSource[((List<User>)userBindingSource.DataSource).FindIndex(u => u.id == current_user.id)] = user;
                 refreshGrid();
                 MessageBox.Show("L'utilisateur " + user.name + " a été mis à jour");
             }

@@ -28,6 +28,9 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 Assert.Same(accueil, liste.MdiParent);
                 Assert.True(Field<MenuItem>(accueil, "menuItemListe").Checked);
                 Assert.False(Field<MenuItem>(accueil, "menuItemGenerer").Checked);
+
+                GenerationEtiquette generation = OpenMenu<GenerationEtiquette>(accueil, "menuItemGenerer");
+                Assert.Same(generation, accueil.ActiveMdiChild);
             });
         }
     }

@@ -222,6 +222,14 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
             Field<TextBox>(form, textBox).Text = text;
         }
 
+        /// <summary>Whether the control lies whole inside its window and the main window's client area.</summary>
+        protected static bool ShownWhole(Control control)
+        {
+            Form form = control.FindForm();
+            System.Drawing.Rectangle bounds = control.RectangleToScreen(control.ClientRectangle);
+            return form.RectangleToScreen(form.ClientRectangle).Contains(bounds) && form.Parent.RectangleToScreen(form.Parent.ClientRectangle).Contains(bounds);
+        }
+
         /// <summary>
         /// Plugs one stand-in USB printer in (a file of the SATO_USB_DIR folder) and returns the
         /// file that receives its jobs.

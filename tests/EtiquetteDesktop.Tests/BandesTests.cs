@@ -64,6 +64,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 Assert.Equal("Fournisseur Beta", Field<DataGridView>(bandes, "dataGridViewBande").Rows[0].Cells["fournisseurDataGridViewTextBoxColumn"].FormattedValue);
 
                 Click(bandes, "buttonAjoutBande");
+                Assert.True(ShownWhole(Field<Button>(bandes, "buttonValider")));
                 FillBand(bandes, "BANDE-RFID-04");
                 FillInlay(bandes);
                 Click(bandes, "buttonValider");
@@ -107,22 +108,26 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
         }
 
         [Fact]
-        public void Modifier_loads_the_selected_band_and_Valider_stores_the_change()
+        public void Modifier_loads_the_selected_band_and_Valider_stores_the_change_in_its_row()
         {
             Ui(() =>
             {
                 Login();
                 Bandes bandes = OpenBandes(OpenAccueil());
-                Field<DataGridView>(bandes, "dataGridViewBande").CurrentCell = Field<DataGridView>(bandes, "dataGridViewBande").Rows[1].Cells[1];
+                var grid = Field<DataGridView>(bandes, "dataGridViewBande");
+                grid.CurrentCell = grid.Rows[1].Cells[1];
                 Click(bandes, "buttonModifierBande");
                 WaitFor(() => Field<TextBox>(bandes, "textBoxReference").Text == "BANDE-PAPIER-02", "the band's fields");
                 Assert.Equal(("I-MARK", "60", false), (Field<ComboBox>(bandes, "comboBoxSeparateur").SelectedItem, Field<TextBox>(bandes, "textBoxLongueur").Text, Field<CheckBox>(bandes, "checkBoxInlay").Checked));
 
                 Type(bandes, "textBoxLargeur", "35");
+                grid.CurrentCell = grid.Rows[2].Cells[1];
                 Click(bandes, "buttonValider");
                 WaitForMessage("La bande BANDE-PAPIER-02 a été mise à jour");
                 Assert.Equal("35", Stored().Single(b => b.id == 2).largeur);
-                Assert.Equal("35", ((Bande)Field<BindingSource>(bandes, "bandeBindingSource")[1]).largeur);
+                var rows = Field<BindingSource>(bandes, "bandeBindingSource").Cast<Bande>();
+                Assert.Equal(new[] { "BANDE-RFID-01", "BANDE-PAPIER-02", "BANDE-VIDE-03" }, rows.Select(b => b.reference));
+                Assert.Equal("35", rows.ElementAt(1).largeur);
             });
         }
 

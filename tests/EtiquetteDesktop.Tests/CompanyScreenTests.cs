@@ -35,8 +35,24 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
             return Field<BindingSource>(form, "entrepriseBindingSource").Cast<Entreprise>().Select(e => e.name).ToArray();
         }
 
+        /// <summary>
+        /// Modifier on the first row, a new city and Valider: the API and the grid's row hold it.
+        /// </summary>
+        private void ChangeCity(Form form, string modifier, string message)
+        {
+            var rows = Field<BindingSource>(form, "entrepriseBindingSource");
+            string name = Grid(form)[0];
+            Click(form, modifier);
+            WaitFor(() => Field<TextBox>(form, "textBoxRaisonSociale").Text == name, "the company's fields");
+            Type(form, "textBoxVille", "Saint Nazaire");
+            Click(form, "buttonValider");
+            WaitForMessage(message);
+            Assert.Equal("Saint Nazaire", Companies().Single(e => e.id == ((Entreprise)rows[0]).id).city);
+            Assert.Equal("Saint Nazaire", ((Entreprise)rows[0]).city);
+        }
+
         [Fact]
-        public void Entreprises_lists_software_customers_and_adds_one_without_second_contact()
+        public void Entreprises_lists_software_customers_updates_one_and_adds_one_without_second_contact()
         {
             Ui(() =>
             {
@@ -44,6 +60,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 var form = OpenMenu<Entreprises>(OpenAccueil(), "menuItemEntreprises");
                 WaitFor(() => Grid(form).Length == 1, "the software customers");
                 Assert.Equal(new[] { "Etiquettes Demo" }, Grid(form));
+                ChangeCity(form, "buttonModifierEntreprise", "L'entreprise Etiquettes Demo a été mis à jour");
 
                 Click(form, "buttonAjoutEntreprise");
                 FillCompany(form, "Nouvelle Entreprise", "44455566600077");
@@ -63,7 +80,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
         }
 
         [Fact]
-        public void Clients_adds_a_client_with_second_contact_and_explains_the_codes()
+        public void Clients_updates_a_client_adds_one_with_second_contact_and_explains_the_codes()
         {
             Ui(() =>
             {
@@ -71,6 +88,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 var form = OpenMenu<Clients>(OpenAccueil(), "menuItemClients");
                 WaitFor(() => Grid(form).Length == 1, "the label clients");
                 Assert.Equal(new[] { "Client Alpha" }, Grid(form));
+                ChangeCity(form, "buttonModifierClient", "Le client Client Alpha a été mis à jour");
 
                 Field<RoundButton>(form, "roundButtonExplicationGS1").PerformClick();
                 WaitForMessage("GS1 : Entrer votre identifiant GS1 compris entre 6 et 12 chiffres");
@@ -105,16 +123,9 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 WaitFor(() => Grid(form).Length == 1, "the suppliers");
                 Assert.Equal(new[] { "Fournisseur Beta" }, Grid(form));
 
-                Click(form, "buttonModifierEntreprise");
-                WaitFor(() => Field<TextBox>(form, "textBoxRaisonSociale").Text == "Fournisseur Beta", "the supplier's fields");
+                ChangeCity(form, "buttonModifierEntreprise", "Le fournisseur Fournisseur Beta a été mis à jour");
                 Assert.Equal("55544433300033", Field<TextBox>(form, "textBoxSIRET").Text);
-                Type(form, "textBoxVille", "Saint Nazaire");
-                Click(form, "buttonValider");
-                WaitForMessage("Le fournisseur Fournisseur Beta a été mis à jour");
-
-                Entreprise stored = Companies().Single(e => e.id == 3);
-                Assert.Equal("Saint Nazaire", stored.city);
-                Assert.Equal(1, stored.fournisseur);
+                Assert.Equal(1, Companies().Single(e => e.id == 3).fournisseur);
             });
         }
 

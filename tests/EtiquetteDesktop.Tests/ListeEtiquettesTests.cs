@@ -81,7 +81,6 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 foreach (var (choose, expected) in cases)
                 {
                     Click(liste, "buttonCancel");
-                    Field<CheckBox>(liste, "checkBoxStorage").Checked = false;
                     choose();
                     Click(liste, "buttonValiderFiltre");
                     Assert.Equal(expected, Shown(liste));

@@ -44,7 +44,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
         }
 
         [Fact]
-        public void A_user_made_administrator_sees_every_menu_at_the_next_login()
+        public void A_user_made_administrator_keeps_its_row_and_sees_every_menu_at_the_next_login()
         {
             Ui(() =>
             {
@@ -54,10 +54,13 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 Click(form, "buttonModifierUtilisateur");
                 WaitFor(() => Field<TextBox>(form, "textBoxEmail").Text == "user@example.test", "the user's fields");
                 Assert.Equal("Utilisateur", ((Role)Field<ComboBox>(form, "comboBoxRole").SelectedItem).name);
+                Assert.True(ShownWhole(Field<Button>(form, "buttonValider")));
                 Field<ComboBox>(form, "comboBoxRole").SelectedIndex = 0;
+                grid.CurrentCell = grid.Rows[0].Cells[1];
                 Click(form, "buttonValider");
                 WaitForMessage("L'utilisateur Utilisateur a été mis à jour");
                 Assert.Equal(1, Stored().Single(u => u.id == 2).role_id);
+                Assert.Equal(new[] { "admin@example.test", "user@example.test" }, Field<BindingSource>(form, "userBindingSource").Cast<User>().Select(u => u.email));
 
                 Login("user@example.test", "User#2024");
                 bool admin = Await(ConnexionRepository.isAdmin());
@@ -82,7 +85,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 Type(form, "textBoxNom", "Claire Moreau");
                 Type(form, "textBoxEmail", "claire@example");
                 Click(form, "buttonValider");
-                WaitForMessage("Le format du l'adresse mail n'est pas correct");
+                WaitForMessage("Le format du mail n'est pas correct");
                 Assert.Equal(2, Stored().Length);
             });
         }

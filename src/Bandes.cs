@@ -178,6 +178,11 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             if (is_creation)
             {
                 Bande bande = await BandeRepository.createBande(formContent);
+                if (bande == null)
+                {
+                    MessageBox.Show("L'enregistrement n'a pas abouti.");
+                    return;
+                }
                 bandeBindingSource.Add(bande);
                 refreshGrid();
                 MessageBox.Show("La bande " + bande.reference + " a été ajoutée");
@@ -185,6 +190,11 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             else if (is_update)
             {
                 Bande bande = await BandeRepository.updateBande(current_bande, formContent);
+                if (bande == null)
+                {
+                    MessageBox.Show("L'enregistrement n'a pas abouti.");
+                    return;
+                }
                 // The row of the band being edited, which need not be the one selected now.
                 bandeBindingSource[((List<Bande>)bandeBindingSource.DataSource).FindIndex(b => b.id == current_bande.id)] = bande;
                 refreshGrid();

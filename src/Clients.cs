@@ -92,8 +92,8 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             this.labelGIAI.Visible = true;
             this.groupBoxGIAI.Visible = true;
 
-            this.labelGS1.Visible = true;
-            this.textBoxGS1.Visible = true;
+            this.labelGS1.Visible = !this.radioGIAI_NON.Checked;
+            this.textBoxGS1.Visible = !this.radioGIAI_NON.Checked;
 
             this.labelFreeCode.Visible = true;
             this.textBoxFreeCode.Visible = true;
@@ -140,7 +140,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
 
                 textBoxVille.Text = null;
 
-                groupBoxGIAI.Text = null;
+                radioGIAI_OUI.Checked = true;
 
                 textBoxGS1.Text = null;
 
@@ -245,7 +245,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             List<Entreprise> entreprises = new List<Entreprise>();
             Boolean isok = true;
 
-            if (textBoxInterlocuteur1 is null || textBoxEmail1 is null || textBoxTel1 is null)
+            if (textBoxInterlocuteur1.Text == "" || textBoxEmail1.Text == "" || textBoxTel1.Text == "")
             {
                 MessageBox.Show("Seuls les champs pour un deuxième interlocuteur ne sont pas obligatoires. Veuillez remplir les autres !");
                 return;
@@ -279,7 +279,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
                 using HttpContent content = res.Content;
                 string data = await content.ReadAsStringAsync();
 
-                if (data is not null)
+                if (res.IsSuccessStatusCode)
                 {
                     entreprises = JsonConvert.DeserializeObject<List<Entreprise>>(data);
                 }
@@ -355,6 +355,11 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             if (is_creation)
             {
                 Entreprise entreprise = await ClientRepository.storeClient(formContent);
+                if (entreprise == null)
+                {
+                    MessageBox.Show("L'enregistrement n'a pas abouti.");
+                    return;
+                }
 
                 // The record returned by the service is added to the bound list so the new row
                 // appears without reloading.
@@ -371,9 +376,14 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             else if (is_update)
             {
 
-                // The id is read from the row selected in the grid at save time.
-                Entreprise value = await ClientRepository.updateClient(this.dataGridViewClient.CurrentRow.Cells[0].Value.ToString(), formContent);
-                entrepriseBindingSource[entrepriseBindingSource.Position] = value;
+                // The id is the one of the client loaded by Modifier, whatever row is selected now.
+                Entreprise value = await ClientRepository.updateClient(current_entreprise.id.ToString(), formContent);
+                if (value == null)
+                {
+                    MessageBox.Show("L'enregistrement n'a pas abouti.");
+                    return;
+                }
+                entrepriseBindingSource[((List<Entreprise>)entrepriseBindingSource.DataSource).FindIndex(c => c.id == current_entreprise.id)] = value;
                 entrepriseBindingSource.ResetBindings(false);
                 dataGridViewClient.EndEdit();
                 dataGridViewClient.DataSource = null;

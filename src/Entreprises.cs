@@ -100,8 +100,8 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             textBoxVille.Visible = true;
             labelGIAI.Visible = true;
             groupBoxGIAI.Visible = true;
-            labelGS1.Visible = true;
-            textBoxGS1.Visible = true;
+            labelGS1.Visible = !radioGIAI_NON.Checked;
+            textBoxGS1.Visible = !radioGIAI_NON.Checked;
             labelFreeCode.Visible = true;
             textBoxFreeCode.Visible = true;
             labelReference.Visible = true;
@@ -132,7 +132,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
                 textBoxComplementAdresse.Text = null;
                 textBoxCodePostale.Text = null;
                 textBoxVille.Text = null;
-                groupBoxGIAI.Text = null;
+                radioGIAI_OUI.Checked = true;
                 textBoxGS1.Text = null;
                 textBoxFreeCode.Text = null;
                 textBoxReference.Text = null;
@@ -168,9 +168,9 @@ namespace WinformsDrabetroEtiquetteDesktopTest
                 textBoxGS1.Text = current_entreprise.gs1_code.ToString();
                 textBoxFreeCode.Text = current_entreprise.free_code.ToString();
 
-                // This runs after the GS1 fields were made visible above. Checking "Non" fires
-                // radioGIAI_NON_CheckedChanged, which hides them again, so this must stay after
-                // the visibility block.
+                // This runs after the visibility block above, which follows the radio choice as it
+                // stands. A change of choice fires radioGIAI_NON_CheckedChanged, which shows or
+                // hides the GS1 fields again, so this must stay after that block.
                 if (current_entreprise.gs1_code.HasValue)
                 {
                     radioGIAI_OUI.Checked = true;
@@ -215,7 +215,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
         private async void buttonValider_Click(object sender, EventArgs e)
         {
 
-            if (textBoxInterlocuteur1 == null || textBoxEmail1 == null || textBoxTel1 == null)
+            if (textBoxInterlocuteur1.Text == "" || textBoxEmail1.Text == "" || textBoxTel1.Text == "")
             {
                 MessageBox.Show("Seuls les champs pour un deuxièmre interlocuteur ne sont pas obligatoire. Veuillez remplir les autres !");
                 return;
@@ -258,7 +258,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
                         {
                             string data = await content.ReadAsStringAsync();
                             Console.WriteLine(data);
-                            if (data != null)
+                            if (res.IsSuccessStatusCode)
                             {
                                 entreprises = JsonConvert.DeserializeObject<List<Entreprise>>(data);
                             }
@@ -334,6 +334,11 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             if (is_creation == true)
             {
                 Entreprise entreprise = await EntrepriseRepository.store(form);
+                if (entreprise == null)
+                {
+                    MessageBox.Show("L'enregistrement n'a pas abouti.");
+                    return;
+                }
                 // The created company returned by the API is added to the list, then the grid is
                 // rebound so the new row shows.
                 this.entrepriseBindingSource.Add(entreprise);
@@ -349,9 +354,14 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             else if (this.is_update == true)
             {
 
-                // The id sent is the one in the grid's current row at the moment of saving.
-                Entreprise updated_entreprise = await EntrepriseRepository.update(dataGridViewEntreprise.CurrentRow.Cells[0].Value.ToString(), form);
-                entrepriseBindingSource[entrepriseBindingSource.Position] = updated_entreprise;
+                // The id sent is the one of the company loaded by Modifier, whatever row is selected now.
+                Entreprise updated_entreprise = await EntrepriseRepository.update(current_entreprise.id.ToString(), form);
+                if (updated_entreprise == null)
+                {
+                    MessageBox.Show("L'enregistrement n'a pas abouti.");
+                    return;
+                }
+                entrepriseBindingSource[((List<Entreprise>)entrepriseBindingSource.DataSource).FindIndex(c => c.id == current_entreprise.id)] = updated_entreprise;
 
                 entrepriseBindingSource.ResetBindings(false);
                 this.dataGridViewEntreprise.EndEdit();

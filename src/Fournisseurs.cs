@@ -154,7 +154,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
 
         private async void buttonValider_Click(object sender, EventArgs e)
         {
-            if (textBoxInterlocuteur1 == null || textBoxEmail1 == null || textBoxTel1 == null)
+            if (textBoxInterlocuteur1.Text == "" || textBoxEmail1.Text == "" || textBoxTel1.Text == "")
             {
                 MessageBox.Show("Seuls les champs pour un deuxième interlocuteur ne sont pas obligatoire. Veuillez remplir les autres !");
                 return;
@@ -191,7 +191,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
                         using (HttpContent content = res.Content)
                         {
                             string data = await content.ReadAsStringAsync();
-                            if (data != null)
+                            if (res.IsSuccessStatusCode)
                             {
                                 entreprises = JsonConvert.DeserializeObject<List<Models.Entreprise>>(data);
                             }
@@ -257,6 +257,11 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             if (is_creation)
             {
                 newFournisseur = await Repositories.FournisseurRepository.store(formContent);
+                if (newFournisseur == null)
+                {
+                    MessageBox.Show("L'enregistrement n'a pas abouti.");
+                    return;
+                }
                 entrepriseBindingSource.Add(newFournisseur);
                 entrepriseBindingSource.ResetBindings(false);
                 dataGridViewFournisseur.EndEdit();
@@ -269,10 +274,15 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             }
             else if (is_update)
             {
-                // The id comes from the grid row that is current when the user submits, not from
-                // current_fournisseur.
-                newFournisseur = await Repositories.FournisseurRepository.update(dataGridViewFournisseur.CurrentRow.Cells[0].Value.ToString(), formContent);
-                entrepriseBindingSource[entrepriseBindingSource.Position] = newFournisseur;
+                // The id comes from current_fournisseur, the supplier loaded by Modifier, whatever
+                // row is current when the user submits.
+                newFournisseur = await Repositories.FournisseurRepository.update(current_fournisseur.id.ToString(), formContent);
+                if (newFournisseur == null)
+                {
+                    MessageBox.Show("L'enregistrement n'a pas abouti.");
+                    return;
+                }
+                entrepriseBindingSource[((List<Models.Entreprise>)entrepriseBindingSource.DataSource).FindIndex(f => f.id == current_fournisseur.id)] = newFournisseur;
                 entrepriseBindingSource.ResetBindings(false);
                 dataGridViewFournisseur.EndEdit();
                 dataGridViewFournisseur.DataSource = null;

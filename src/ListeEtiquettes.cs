@@ -212,14 +212,15 @@ namespace WinformsDrabetroEtiquetteDesktopTest
 
         /// <summary>
         /// Only dates are compared, so the same day with an earlier time is accepted. The start
-        /// picker has no such check.
+        /// picker has no such check. The end goes back to now, or to the start when the start
+        /// lies ahead, so that the value it is set to passes this check.
         /// </summary>
         private void dateTimePickerEnd_ValueChanged(object sender, EventArgs e)
         {
             if (dateTimePickerEnd.Value.Date < dateTimePickerBeginning.Value.Date)
             {
                 MessageBox.Show("La date de fin doit être supérieur à la date de début");
-                this.dateTimePickerEnd.Value = DateTime.Now;
+                this.dateTimePickerEnd.Value = DateTime.Now.Date < dateTimePickerBeginning.Value.Date ? dateTimePickerBeginning.Value : DateTime.Now;
             }
         }
     }

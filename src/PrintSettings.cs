@@ -240,10 +240,11 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             // 60 is the length of the three fixed RFID lines: 20 + 21 + 19 characters, each
             // including its two-character CR LF.
             int rfidLength = 60;
-            // 26 is the length of "CONCENTRATION:F" and "PRINT:0" plus their CR LF pairs (17 + 9).
+            // 26 is the length of "CONCENTRATION:F" and "PRINT:" with the one-digit transfer type
+            // index, plus their CR LF pairs (17 + 9).
             int commonLength = 26;
             string rfidCommands = "RFID_ERROR_SLASH:1[CR][LF]RFID_ERROR_OUTPUT:0[CR][LF]LENGTH_OF_PULSE:4[CR][LF]";
-            string commonCommands = "CONCENTRATION:F[CR][LF]PRINT:0[CR][LF]";
+            string commonCommands = "CONCENTRATION:F[CR][LF]PRINT:" + this.comboBoxTypePrinting.SelectedIndex.ToString() + "[CR][LF]";
             commonCommands = commonCommands + "SPEED:" + this.comboBoxSpeed.SelectedItem?.ToString() + "[CR][LF]";
             // 8 is "SPEED:" plus CR LF. The value is read without a null check, so every combo
             // used here depends on having a selection from PrintSettings_Load.

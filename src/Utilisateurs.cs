@@ -112,6 +112,11 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             if (is_creation)
             {
                 User user = await UtilisateurRepository.store(formContent);
+                if (user == null)
+                {
+                    MessageBox.Show("L'enregistrement n'a pas abouti.");
+                    return;
+                }
                 userBindingSource.Add(user);
                 refreshGrid();
                 MessageBox.Show("L'utilisateur " + user.name + " a été ajouté");
@@ -119,6 +124,11 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             else if (is_update)
             {
                 User user = await UtilisateurRepository.update(current_user.id, formContent);
+                if (user == null)
+                {
+                    MessageBox.Show("L'enregistrement n'a pas abouti.");
+                    return;
+                }
                 // The row of the user being edited, which need not be the one selected now.
                 userBindingSource[((List<User>)userBindingSource.DataSource).FindIndex(u => u.id == current_user.id)] = user;
                 refreshGrid();

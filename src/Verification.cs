@@ -30,10 +30,10 @@ namespace WinformsDrabetroEtiquetteDesktopTest
 
         public static bool verificationRaisonSociale(string raisonSociale, string name)
         {
-            // Must start with an uppercase letter followed by at least one more character, so a
-            // single letter fails. The class after it also accepts every character in the range
-            // from 'A' to 'z', plus '|', apostrophe and space.
-            Regex regex = new Regex(@"^([A-Z][a-z-A-z|' ]+)$");
+            // Must start with an uppercase letter, accented or not, followed by at least one more
+            // character, so a single letter fails. The class after it also accepts every character
+            // in the ranges from 'A' to 'z' and from 'À' to 'ÿ', plus '|', apostrophe and space.
+            Regex regex = new Regex(@"^([A-ZÀ-Ý][a-z-A-zÀ-ÿ|' ]+)$");
             bool verification = false;
 
             verification = regex.IsMatch(raisonSociale);
@@ -84,9 +84,10 @@ namespace WinformsDrabetroEtiquetteDesktopTest
 
         public static bool verificationAdresse(string adresse)
         {
-            // Up to five leading digits and then letters or spaces, with at least one letter or
-            // space required; "12 rue X" passes, and "12" alone fails.
-            Regex regex = new Regex(@"^([0-9]{0,5}[a-z-A-z ]+)$");
+            // Up to five leading digits and then letters, accented or not, apostrophes, commas or
+            // spaces, with at least one of them required; "12 rue de l'Église" passes, and "12"
+            // alone fails.
+            Regex regex = new Regex(@"^([0-9]{0,5}[a-z-A-zÀ-ÿ', ]+)$");
             bool verification = false;
 
             verification = regex.IsMatch(adresse);
@@ -122,7 +123,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
         {
             // Same pattern as verificationRaisonSociale, so the two accept and reject the same
             // strings.
-            Regex regex = new Regex(@"^([A-Z][a-z-A-z|' ]+)$");
+            Regex regex = new Regex(@"^([A-ZÀ-Ý][a-z-A-zÀ-ÿ|' ]+)$");
             bool verification = false;
 
             verification = regex.IsMatch(ville);
@@ -182,7 +183,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
         {
             // Empty is allowed so the contact can be left blank; otherwise the same
             // capitalised-name rule as verificationRaisonSociale applies.
-            Regex regex = new Regex(@"^([A-Z][a-z-A-z|' ]+)$|^$");
+            Regex regex = new Regex(@"^([A-ZÀ-Ý][a-z-A-zÀ-ÿ|' ]+)$|^$");
             bool verification = false;
 
             verification = regex.IsMatch(interlocuteur);
@@ -198,9 +199,8 @@ namespace WinformsDrabetroEtiquetteDesktopTest
 
         public static bool verificationPhone(string phone, string name)
         {
-            // Only the "|^$" branch is anchored. The number branch can match anywhere, so any text
-            // that contains a valid number, such as "abc0612345678xyz", passes.
-            Regex regex = new Regex(@"(0|\+33)[1-9]( *[0-9]{2}){4}|^$");
+            // Both branches are anchored, so the whole text must be the number, or empty.
+            Regex regex = new Regex(@"^((0|\+33)[1-9]( *[0-9]{2}){4})$|^$");
             bool verification = false;
 
             verification = regex.IsMatch(phone);

@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
@@ -23,8 +24,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
             {
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Program.token);
 
-                // The HTTP status is not checked, so an error body reaches the deserializer, which
-                // then throws or yields unexpected values.
+                // An error status leaves the empty list; its body is not read as bands.
                 using (var res = await client.GetAsync(Program.baseurlApi + "bande/entreprise"))
                 using (var content = res.Content)
                 {
@@ -32,7 +32,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                     // ReadAsStringAsync returns an empty string rather than null. For an empty
                     // body DeserializeObject returns null, and the method then returns null
                     // instead of the empty list.
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         bandes = JsonConvert.DeserializeObject<List<Bande>>(data);
                     }
@@ -60,7 +60,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (var content = res.Content)
                 {
                     var data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         fournisseurs = JsonConvert.DeserializeObject<List<Entreprise>>(data);
                     }
@@ -84,12 +84,11 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (var content = res.Content)
                 {
                     var data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
-                        // The endpoint returns an array. An empty array makes list[0] throw
-                        // ArgumentOutOfRangeException.
+                        // The endpoint returns an array. An empty array or a JSON null leaves null.
                         var list = JsonConvert.DeserializeObject<List<Bande>>(data);
-                        currentBande = list[0];
+                        currentBande = list?.FirstOrDefault();
                     }
                 }
             }
@@ -110,7 +109,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (var content = res.Content)
                 {
                     var data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         bande = JsonConvert.DeserializeObject<Bande>(data);
                     }
@@ -134,7 +133,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (var content = res.Content)
                 {
                     var data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         bande = JsonConvert.DeserializeObject<Bande>(data);
                     }

@@ -28,7 +28,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (var content = res.Content)
                 {
                     var data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         // A null or non-array response body either gives null or throws
                         // JsonException; callers get whatever results.
@@ -58,7 +58,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (var content = res.Content)
                 {
                     var data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         current_entreprise = JsonConvert.DeserializeObject<Entreprise>(data);
                     }
@@ -82,7 +82,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                     var data = await content.ReadAsStringAsync();
                     // Writes the raw response to the console output.
                     Console.WriteLine(data);
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         entrepriseClient = JsonConvert.DeserializeObject<Entreprise>(data);
                     }
@@ -107,7 +107,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (var content = res.Content)
                 {
                     var data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         entrepriseClient = JsonConvert.DeserializeObject<Entreprise>(data);
                     }

@@ -35,9 +35,9 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (var response_content = res.Content)
                 {
                     var data = await response_content.ReadAsStringAsync();
-                    // A non-empty body whose JSON is "null" makes user null, and reading
-                    // user.token then throws NullReferenceException.
-                    if (data.Length!=0)
+                    // Only a success status carries the user: a refused login, whatever its body,
+                    // returns null and leaves the token as it was.
+                    if (res.IsSuccessStatusCode)
                     {
                         user = JsonConvert.DeserializeObject<User>(data);
                         Program.token = user.token;
@@ -60,7 +60,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (var content = res.Content)
                 {
                     var data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         // Boolean.Parse throws FormatException unless the body is "True" or
                         // "False", ignoring case and surrounding whitespace.

@@ -25,7 +25,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (var content = res.Content)
                 {
                     var data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         entreprises = JsonConvert.DeserializeObject<List<Entreprise>>(data);
                     }
@@ -52,10 +52,10 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                     var data = await content.ReadAsStringAsync();
                     // Writes the raw response to the console output.
                     Console.WriteLine(data);
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
-                        // A missing or failed entreprise is not detected: an error body is
-                        // deserialized as it is, and null comes back only when the body is empty.
+                        // Only a success status is read, so a missing or failed entreprise
+                        // comes back as null.
                         current_entreprise = JsonConvert.DeserializeObject<Entreprise>(data);
                     }
                 }
@@ -83,7 +83,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (var content = res.Content)
                 {
                     var data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         entreprise = JsonConvert.DeserializeObject<Entreprise>(data);
                     }
@@ -108,7 +108,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (var content = res.Content)
                 {
                     var data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         entreprise = JsonConvert.DeserializeObject<Entreprise>(data);
                     }

@@ -26,7 +26,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (var content = res.Content)
                 {
                     var data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         fournisseurs = JsonConvert.DeserializeObject<List<Entreprise>>(data);
                     }
@@ -51,7 +51,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (var content = res.Content)
                 {
                     var data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         current_fournisseur = JsonConvert.DeserializeObject<Entreprise>(data);
                     }
@@ -70,13 +70,13 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
 
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Program.token);
 
-                // The created record is read from the response body; an error response is not
-                // detected here.
+                // The created record is read from the response body; an error response leaves
+                // null, which the caller detects.
                 using (var res = await client.PostAsync(Program.baseurlApi + "entreprise", input))
                 using (var content = res.Content)
                 {
                     var data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         fournisseur = JsonConvert.DeserializeObject<Entreprise>(data);
                     }
@@ -100,7 +100,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (var content = res.Content)
                 {
                     var data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         fournisseur = JsonConvert.DeserializeObject<Entreprise>(data);
                     }

@@ -18,8 +18,8 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
 
         /// <summary>
         /// Loads the bands of the user's company and keeps only those with current_capacity above
-        /// zero, so bands with no capacity left are never offered. The response body is parsed
-        /// whatever the HTTP status.
+        /// zero, so bands with no capacity left are never offered. An error status leaves the list
+        /// empty.
         /// </summary>
         public static async Task<List<Bande>> dataBandes()
         {
@@ -31,7 +31,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (HttpContent content = res.Content)
                 {
                     string data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         List<Bande> bandesAll = JsonConvert.DeserializeObject<List<Bande>>(data);
                         // A JSON body of "null" deserializes to null, and this loop would then
@@ -51,8 +51,8 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
         }
 
         /// <summary>
-        /// Returns every barcode type from the API. The default empty list is replaced by whatever
-        /// the body deserializes to, which may be null.
+        /// Returns every barcode type from the API. On a success status the default empty list is
+        /// replaced by whatever the body deserializes to.
         /// </summary>
         public static async Task<List<Barcode>> dataBarcodes()
         {
@@ -64,7 +64,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (HttpContent content = res.Content)
                 {
                     string data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         barcodes = JsonConvert.DeserializeObject<List<Barcode>>(data);
                     }
@@ -86,7 +86,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (HttpContent content = res.Content)
                 {
                     string data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         clients = JsonConvert.DeserializeObject<List<Entreprise>>(data);
                     }
@@ -96,8 +96,8 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
         }
 
         /// <summary>
-        /// Posts the export form and parses the reply as a single Export. It returns null only when
-        /// no body is deserialized.
+        /// Posts the export form and parses the reply as a single Export. It returns null on an
+        /// error status or when no body is deserialized.
         /// </summary>
         public static async Task<Export> export(FormUrlEncodedContent inputForExport)
         {
@@ -109,7 +109,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (HttpContent content = res.Content)
                 {
                     string data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         export = JsonConvert.DeserializeObject<Export>(data);
                     }
@@ -120,8 +120,8 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
 
         /// <summary>
         /// The endpoint answers with a list even for one id, so the first element is taken. An
-        /// empty list throws ArgumentOutOfRangeException, and a null result throws
-        /// NullReferenceException.
+        /// empty list throws ArgumentOutOfRangeException, and a null result, as after an error status,
+        /// throws NullReferenceException.
         /// </summary>
         public static async Task<Bande> currentBande(string bande_id)
         {
@@ -133,7 +133,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (HttpContent content = res.Content)
                 {
                     string data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         bandes = JsonConvert.DeserializeObject<List<Bande>>(data);
                     }
@@ -156,7 +156,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (HttpContent content = res.Content)
                 {
                     string data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         entreprises = JsonConvert.DeserializeObject<List<Entreprise>>(data);
                     }
@@ -178,7 +178,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (HttpContent content = res.Content)
                 {
                     string data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         entrepriseClient = JsonConvert.DeserializeObject<Entreprise>(data);
                     }
@@ -201,7 +201,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (HttpContent content = res.Content)
                 {
                     string data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         result = JsonConvert.DeserializeObject<Export>(data);
                     }
@@ -351,7 +351,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (HttpContent content = res.Content)
                 {
                     string data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         etiquettes = JsonConvert.DeserializeObject<List<Etiquette>>(data);
                     }

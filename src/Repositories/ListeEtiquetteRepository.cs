@@ -42,7 +42,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (HttpContent content = res.Content)
                 {
                     string data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         etiquettes = JsonConvert.DeserializeObject<List<Etiquette>>(data);
                     }
@@ -65,7 +65,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (HttpContent content = res.Content)
                 {
                     string data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         clients = JsonConvert.DeserializeObject<List<Entreprise>>(data);
                     }

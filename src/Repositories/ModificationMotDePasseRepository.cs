@@ -10,8 +10,8 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
     {
         /// <summary>
         /// async void: the caller gets no completion signal and cannot await this call. Any
-        /// exception, including a failed request or bad JSON, is caught here and shown in a message
-        /// box.
+        /// exception, including a failed request, an error status or bad JSON, is caught here and
+        /// shown in a message box.
         /// </summary>
         public static async void update(FormUrlEncodedContent input)
         {
@@ -23,6 +23,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                     using (HttpResponseMessage res = await client.PostAsync(Program.baseurlApi + "user/updatePassword", input))
                     using (HttpContent content = res.Content)
                     {
+                        res.EnsureSuccessStatusCode();
                         string data = await content.ReadAsStringAsync();
                         if (data != null)
                         {

@@ -22,7 +22,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (HttpContent content = res.Content)
                 {
                     string data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         users = JsonConvert.DeserializeObject<List<User>>(data);
                     }
@@ -44,7 +44,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (HttpContent content = res.Content)
                 {
                     string data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         roles = JsonConvert.DeserializeObject<List<Role>>(data);
                     }
@@ -67,7 +67,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (HttpContent content = res.Content)
                 {
                     string data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         entreprises = JsonConvert.DeserializeObject<List<Entreprise>>(data);
                     }
@@ -89,7 +89,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (HttpContent content = res.Content)
                 {
                     string data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         current_user = JsonConvert.DeserializeObject<User>(data);
                     }
@@ -99,8 +99,8 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
         }
 
         /// <summary>
-        /// Creates a user with a POST and returns the user the server sends back. The body is
-        /// parsed whatever the HTTP status.
+        /// Creates a user with a POST and returns the user the server sends back, or null when the
+        /// server refuses it.
         /// </summary>
         public static async Task<User> store(FormUrlEncodedContent input)
         {
@@ -112,7 +112,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (HttpContent content = res.Content)
                 {
                     string data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         user = JsonConvert.DeserializeObject<User>(data);
                     }
@@ -135,7 +135,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
                 using (HttpContent content = res.Content)
                 {
                     string data = await content.ReadAsStringAsync();
-                    if (data != null)
+                    if (res.IsSuccessStatusCode)
                     {
                         user = JsonConvert.DeserializeObject<User>(data);
                     }

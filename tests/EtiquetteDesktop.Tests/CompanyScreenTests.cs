@@ -36,19 +36,23 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
         }
 
         /// <summary>
-        /// Modifier on the first row, a new city and Valider: the API and the grid's row hold it.
+        /// Modifier on the first row, a click on the second row, a new city and Valider: the API
+        /// and the grid hold it for the first company alone.
         /// </summary>
-        private void ChangeCity(Form form, string modifier, string message)
+        private void ChangeCity(Form form, string grid, string modifier, string message)
         {
             var rows = Field<BindingSource>(form, "entrepriseBindingSource");
             string name = Grid(form)[0];
+            string other = ((Entreprise)rows[1]).city;
             Click(form, modifier);
             WaitFor(() => Field<TextBox>(form, "textBoxRaisonSociale").Text == name, "the company's fields");
+            Field<DataGridView>(form, grid).CurrentCell = Field<DataGridView>(form, grid).Rows[1].Cells[1];
             Type(form, "textBoxVille", "Saint Nazaire");
             Click(form, "buttonValider");
             WaitForMessage(message);
             Assert.Equal("Saint Nazaire", Companies().Single(e => e.id == ((Entreprise)rows[0]).id).city);
-            Assert.Equal("Saint Nazaire", ((Entreprise)rows[0]).city);
+            Assert.Equal(other, Companies().Single(e => e.id == ((Entreprise)rows[1]).id).city);
+            Assert.Equal(new[] { "Saint Nazaire", other }, rows.Cast<Entreprise>().Take(2).Select(e => e.city));
         }
 
         [Fact]
@@ -60,7 +64,6 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 var form = OpenMenu<Entreprises>(OpenAccueil(), "menuItemEntreprises");
                 WaitFor(() => Grid(form).Length == 1, "the software customers");
                 Assert.Equal(new[] { "Etiquettes Demo" }, Grid(form));
-                ChangeCity(form, "buttonModifierEntreprise", "L'entreprise Etiquettes Demo a été mis à jour");
 
                 Click(form, "buttonAjoutEntreprise");
                 FillCompany(form, "Nouvelle Entreprise", "44455566600077");
@@ -76,6 +79,17 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 Assert.Equal(5, stored.free_code);
                 Assert.Null(stored.interlocuteur_2);
                 Assert.Contains("Nouvelle Entreprise", Grid(form));
+                ChangeCity(form, "dataGridViewEntreprise", "buttonModifierEntreprise", "L'entreprise Etiquettes Demo a été mis à jour");
+
+                // A session that has expired: the API refuses, and the screen says so.
+                string token = Program.token;
+                Click(form, "buttonAjoutEntreprise");
+                FillCompany(form, "Autre Entreprise", "77788899900011");
+                Program.token = "expired";
+                Click(form, "buttonValider");
+                WaitForMessage("L'enregistrement n'a pas abouti.");
+                Program.token = token;
+                Assert.DoesNotContain(Companies(), e => e.name == "Autre Entreprise");
             });
         }
 
@@ -88,7 +102,6 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 var form = OpenMenu<Clients>(OpenAccueil(), "menuItemClients");
                 WaitFor(() => Grid(form).Length == 1, "the label clients");
                 Assert.Equal(new[] { "Client Alpha" }, Grid(form));
-                ChangeCity(form, "buttonModifierClient", "Le client Client Alpha a été mis à jour");
 
                 Field<RoundButton>(form, "roundButtonExplicationGS1").PerformClick();
                 WaitForMessage("GS1 : Entrer votre identifiant GS1 compris entre 6 et 12 chiffres");
@@ -110,11 +123,12 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 Assert.Equal(42, stored.free_code);
                 Assert.Equal("Anne Morel", stored.interlocuteur_2);
                 Assert.Equal(new[] { "Client Alpha", "Client Beta" }, Grid(form));
+                ChangeCity(form, "dataGridViewClient", "buttonModifierClient", "Le client Client Alpha a été mis à jour");
             });
         }
 
         [Fact]
-        public void Fournisseurs_lists_suppliers_and_updates_the_selected_one()
+        public void Fournisseurs_lists_suppliers_adds_one_and_updates_the_selected_one()
         {
             Ui(() =>
             {
@@ -123,7 +137,13 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 WaitFor(() => Grid(form).Length == 1, "the suppliers");
                 Assert.Equal(new[] { "Fournisseur Beta" }, Grid(form));
 
-                ChangeCity(form, "buttonModifierEntreprise", "Le fournisseur Fournisseur Beta a été mis à jour");
+                Click(form, "buttonAjoutEntreprise");
+                FillCompany(form, "Fournisseur Gamma", "22233344400055");
+                Click(form, "buttonValider");
+                WaitForMessage("Le fournisseur Fournisseur Gamma a été ajouté");
+                Assert.Equal(new[] { "Fournisseur Beta", "Fournisseur Gamma" }, Grid(form));
+
+                ChangeCity(form, "dataGridViewFournisseur", "buttonModifierEntreprise", "Le fournisseur Fournisseur Beta a été mis à jour");
                 Assert.Equal("55544433300033", Field<TextBox>(form, "textBoxSIRET").Text);
                 Assert.Equal(1, Companies().Single(e => e.id == 3).fournisseur);
             });

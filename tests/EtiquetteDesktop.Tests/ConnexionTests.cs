@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using WinformsDrabetroEtiquetteDesktopTest.Repositories;
 using Xunit;
 
 namespace WinformsDrabetroEtiquetteDesktopTest.Tests
@@ -43,6 +44,18 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
             });
         }
     
+        [Fact]
+        public void An_expired_session_gives_empty_lists()
+        {
+            Ui(() =>
+            {
+                Program.token = "expired";
+                Assert.Empty(Await(FournisseurRepository.dataFournisseurs()));
+                Assert.Empty(Await(BandeRepository.dataBandes()));
+                Assert.Empty(Await(GenerationEtiquetteRepository.dataBandes()));
+            });
+        }
+
         [Fact]
         public void The_two_links_call_the_site_redirects()
         {

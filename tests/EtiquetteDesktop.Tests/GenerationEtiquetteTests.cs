@@ -186,8 +186,10 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
         [Fact]
         public void Printer_settings_reach_the_printer_with_lengths_that_match_what_is_sent()
         {
+            int transfer = 0;
             OnDialog = form =>
             {
+                Field<ComboBox>(form, "comboBoxTypePrinting").SelectedIndex = transfer;
                 Click(form, "buttonValide");
                 form.Close();
             };
@@ -203,6 +205,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 WaitForMessage("Les paramètres ont été envoyé à votre imprimante.");
                 string inlay = Received(port);
                 Choose(generation, "comboBoxBande", 1);
+                transfer = 1;
                 Click(generation, "buttonPrintSettings");
                 WaitFor(() => Messages.Count(m => m.StartsWith("Les paramètres ont été envoyé")) == 2, "the second settings");
                 Assert.Contains("La bande sélectionné n'a pas de RFID. Le paramétrage de la RFID n'est donc pas disponible.", Messages);
@@ -210,11 +213,12 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
 
                 CheckLengths(inlay, true);
                 CheckLengths(paper, false);
-                foreach (string line in new[] { "RFID_PITCH:0", "RFID_TAG_OFFSET:0", "ANTENNA_POWER(WRITE):200", "ANTENNA_POWER(READ):180", "SPEED:6", "LEVEL:10", "SENSOR:1" })
+                foreach (string line in new[] { "RFID_PITCH:0", "RFID_TAG_OFFSET:0", "ANTENNA_POWER(WRITE):200", "ANTENNA_POWER(READ):180", "PRINT:0", "SPEED:6", "LEVEL:10", "SENSOR:1" })
                 {
                     Assert.Contains(line + "\r\n", inlay);
                 }
                 Assert.Contains("SENSOR:2\r\n", paper);
+                Assert.Contains("PRINT:1\r\n", paper);
                 Assert.DoesNotContain("RFID", paper);
             });
         }

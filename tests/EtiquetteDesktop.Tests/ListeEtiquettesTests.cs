@@ -91,6 +91,18 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 Click(liste, "buttonValiderFiltre");
                 WaitForMessage("Les filtres que vous avez indiqués n'ont retourné aucune étiquette");
                 Assert.Equal(all, Shown(liste));
+
+                // An end before a start that lies ahead: one message, and the end goes to the start.
+                // Without the mend the handler calls itself forever; the timer then moves the start
+                // back so that it stops, and the count of messages tells.
+                var beginning = Field<DateTimePicker>(liste, "dateTimePickerBeginning");
+                var stop = new Timer { Interval = 3000 };
+                stop.Tick += (s, e) => beginning.Value = DateTime.Today.AddDays(-30);
+                stop.Start();
+                Field<DateTimePicker>(liste, "dateTimePickerEnd").Value = DateTime.Today;
+                stop.Dispose();
+                Assert.Single(Messages, m => m == "La date de fin doit être supérieur à la date de début");
+                Assert.Equal(DateTime.Today.AddDays(1), Field<DateTimePicker>(liste, "dateTimePickerEnd").Value.Date);
             });
         }
     }

@@ -54,6 +54,8 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Tests
                 Assert.False(Verification.verificationCodePostale("6901"));
                 Assert.True(Verification.verificationAdresse("12 rue des Lilas"));
                 Assert.False(Verification.verificationAdresse("12"));
+                Assert.True(Verification.verificationAdresse("3, place de l'Église"));
+                Assert.True(Verification.verificationVille("Saint-Étienne"));
                 Assert.True(Verification.verificationRaisonSociale("Client Alpha", "la raison sociale"));
                 Assert.False(Verification.verificationRaisonSociale("client Alpha", "la raison sociale"));
                 Assert.True(Verification.verificationGS1(""));

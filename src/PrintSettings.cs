@@ -222,12 +222,11 @@ namespace WinformsDrabetroEtiquetteDesktopTest
         /// </summary>
         public static PrintSettings CreateInstance(Bande bande)
         {
-            bool noInstance = PrintSettings._printSettings == null;
-            if (noInstance)
+            if (_printSettings == null)
             {
-                PrintSettings._printSettings = new PrintSettings(bande);
+                _printSettings = new PrintSettings(bande);
             }
-            return PrintSettings._printSettings;
+            return _printSettings;
         }
         private void buttonValide_Click(object sender, EventArgs e)
         {
@@ -254,8 +253,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             // The sensor setting is sent as the combo index: 0 disabled, 1 GAP, 2 I-MARK.
             commonCommands = commonCommands + "SENSOR:" + this.comboBoxTypeSensor.SelectedIndex.ToString() + "[CR][LF]";
             commonLength += 9 + this.comboBoxTypeSensor.SelectedIndex.ToString().Length;
-            bool hasInlay = this.currentBande.inlay_name != null;
-            if (hasInlay)
+            if (this.currentBande.inlay_name != null)
             {
                 rfidCommands += "RFID_PITCH:" + this.comboBoxAntennaChoice.SelectedIndex.ToString() + "[CR][LF]";
                 // 14 is "RFID_PITCH:" (11), the antenna index (one digit for the two entries) and
@@ -272,19 +270,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
                 // The total also counts the digits of the two inner length fields because they sit
                 // inside the counted span.
                 totalLength += rfidLength + commonLength + rfidLength.ToString().Length + commonLength.ToString().Length;
-                command = string.Concat(new string[]
-                {
-                    "[DC2]PA,",
-                    totalLength.ToString(),
-                    ",IF,",
-                    rfidLength.ToString(),
-                    ",",
-                    rfidCommands,
-                    ",CA,",
-                    commonLength.ToString(),
-                    ",",
-                    commonCommands
-                });
+                command = "[DC2]PA," + totalLength.ToString() + ",IF," + rfidLength.ToString() + "," + rfidCommands + ",CA," + commonLength.ToString() + "," + commonCommands;
             }
             else
             {
@@ -298,10 +284,9 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             // Placeholders are replaced before encoding, so the byte count matches the computed
             // lengths only while every character maps to one byte.
             byte[] data = Utils.StringToByteArray(this.ControlCharReplace(command), "ansi");
-            bool hasPrinter = this.comboBoxPrinter.SelectedItem != null;
-            if (hasPrinter)
+            if (this.comboBoxPrinter.SelectedItem != null)
             {
-                this.SATOPrinter.Interface = new Printer.InterfaceType?(Printer.InterfaceType.USB);
+                this.SATOPrinter.Interface = Printer.InterfaceType.USB;
                 // Items come from a BindingSource over a Dictionary, so each item is a
                 // KeyValuePair whose key is the USB port ID.
                 this.SATOPrinter.USBPortID = ((KeyValuePair<string, string>)this.comboBoxPrinter.SelectedItem).Key;
@@ -325,7 +310,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
         /// </summary>
         private string ControlCharReplace(string data)
         {
-            Dictionary<string, char> controlChars = PrintSettings.ControlCharList();
+            Dictionary<string, char> controlChars = ControlCharList();
             foreach (string key in controlChars.Keys)
             {
                 data = data.Replace(key, controlChars[key].ToString());
@@ -478,17 +463,15 @@ namespace WinformsDrabetroEtiquetteDesktopTest
                 // Keyed by port ID, and Dictionary.Add throws if two devices report the same ID.
                 printers.Add(usbinfo.PortID, usbinfo.Name);
             }
-            bool hasPrinters = printers.Count > 0;
             // When no printer is found, the combo stays empty, and validating shows the "select a
             // printer" message.
-            if (hasPrinters)
+            if (printers.Count > 0)
             {
                 this.comboBoxPrinter.DataSource = new BindingSource(printers, null);
                 this.comboBoxPrinter.DisplayMember = "Value";
                 this.comboBoxPrinter.ValueMember = "Key";
             }
-            bool hasInlay = this.currentBande.inlay_name != null;
-            if (hasInlay)
+            if (this.currentBande.inlay_name != null)
             {
                 object[] readPowers = new object[24];
                 for (int i = 0; i < 24; i++)
@@ -548,8 +531,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             this.comboBoxTypeSensor.Items.Insert(1, "GAP");
             this.comboBoxTypeSensor.Items.Insert(2, "I-MARK");
             // A separator of 1 selects I-MARK, and any other value selects GAP.
-            bool isIMark = this.currentBande.separator == 1;
-            if (isIMark)
+            if (this.currentBande.separator == 1)
             {
                 this.comboBoxTypeSensor.SelectedIndex = 2;
             }
@@ -577,7 +559,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest
         {
             // Clearing the static field lets the next CreateInstance build a fresh dialog for the
             // current bande.
-            PrintSettings._printSettings = null;
+            _printSettings = null;
         }
         private Printer SATOPrinter;
         private List<Printer.USBInfo> listUSB;

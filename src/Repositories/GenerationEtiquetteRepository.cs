@@ -218,50 +218,47 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
         public static string changeColorAndSize(Image image, Bande bande, bool hasKit, bool hasIdentifiant, bool changeColor, int sizeBarcode)
         {
 
-            Bitmap test_changed = null;
-            Bitmap test1 = new Bitmap(image);
+            Bitmap blackAndWhite = null;
+            Bitmap original = new Bitmap(image);
             if (!changeColor)
             {
-                return resizeImage(test1, test1, bande, hasKit, hasIdentifiant, sizeBarcode);
+                return resizeImage(original, original, bande, hasKit, hasIdentifiant, sizeBarcode);
             }
             Color pixel = Color.Black;
-            Color replace_pixel = Color.Black;
             Color replace_color_white = Color.White;
-            Bitmap bmpSrc = new Bitmap(test1.Width, test1.Height);
-            Graphics Graphic = Graphics.FromImage(bmpSrc);
+            Bitmap bmpSrc = new Bitmap(original.Width, original.Height);
+            Graphics graphicSrc = Graphics.FromImage(bmpSrc);
 
             // Painting onto a white background first makes transparent areas read as white in the
             // pixel test below.
-            Graphic.Clear(Color.White);
-            Graphic.DrawImage(test1, 0, 0);
+            graphicSrc.Clear(Color.White);
+            graphicSrc.DrawImage(original, 0, 0);
 
-            test_changed = new Bitmap(bmpSrc.Width, bmpSrc.Height);
+            blackAndWhite = new Bitmap(bmpSrc.Width, bmpSrc.Height);
 
-            Graphics Graphic1 = Graphics.FromImage(test_changed);
+            Graphics graphicBlackAndWhite = Graphics.FromImage(blackAndWhite);
 
-            Graphic1.Clear(replace_color_white);
+            graphicBlackAndWhite.Clear(replace_color_white);
 
             // GetPixel and SetPixel are called once per pixel, so the time grows with width times
             // height.
-            for (int wh = 0; wh < bmpSrc.Width; wh++)
+            for (int x = 0; x < bmpSrc.Width; x++)
             {
-                for (int hg = 0; hg < bmpSrc.Height; hg++)
+                for (int y = 0; y < bmpSrc.Height; y++)
                 {
-                    pixel = bmpSrc.GetPixel(wh, hg);
+                    pixel = bmpSrc.GetPixel(x, y);
                     if (pixel.R == replace_color_white.R && pixel.B == replace_color_white.B && pixel.G == replace_color_white.G)
                     {
-                        replace_pixel = Color.White;
-                        test_changed.SetPixel(wh, hg, replace_pixel);
+                        blackAndWhite.SetPixel(x, y, Color.White);
                     }
                     else {
-                        replace_pixel = Color.Black;
-                        test_changed.SetPixel(wh, hg, replace_pixel);
+                        blackAndWhite.SetPixel(x, y, Color.Black);
                     }
                 }
             }
-            Graphic1.DrawImage(test_changed, Point.Empty);
-            Graphic1.Dispose();
-            return resizeImage(test1, test_changed, bande, hasKit, hasIdentifiant, sizeBarcode);
+            graphicBlackAndWhite.DrawImage(blackAndWhite, Point.Empty);
+            graphicBlackAndWhite.Dispose();
+            return resizeImage(original, blackAndWhite, bande, hasKit, hasIdentifiant, sizeBarcode);
         }
 
         /// <summary>
@@ -277,7 +274,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
             // longueur is not an integer string.
             if (hasKit)
             {
-                designWidth = ((int.Parse(bande.longueur) * 12) - 96 - 24 - sizeBarcode);
+                designWidth = ((int.Parse(bande.longueur) * 12) - 96 - SizePolice - sizeBarcode);
             }
             else
             {
@@ -288,17 +285,17 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
             // without one.
             if (hasIdentifiant)
             {
-                designHeight = ((int.Parse(bande.largeur) * 12) - 72 - 24);
+                designHeight = ((int.Parse(bande.largeur) * 12) - 72 - SizePolice);
             }
             else
             {
                 designHeight = ((int.Parse(bande.largeur) * 12) - 48);
             }
             var ratioX = (float)designWidth / original.Width;
-            var ratioY1 = (float)designHeight / original.Height;
+            var ratioY = (float)designHeight / original.Height;
             // The smaller ratio makes both sides fit. Example: a 760x200 image in 380x192 gives
             // ratioX 0.5 and ratioY 0.96, so ratio 0.5 and a 380x100 result.
-            var ratio = Math.Min(ratioY1, ratioX);
+            var ratio = Math.Min(ratioY, ratioX);
 
             var newWidth = (int)(original.Width * ratio);
             var newHeight = (int)(original.Height * ratio);
@@ -383,8 +380,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
         /// </summary>
         public static decimal calculPourcentage(int total, int perte)
         {
-            decimal pourcentage = (perte * 100) / total;
-            return pourcentage;
+            return (perte * 100) / total;
         }
 
         /// <summary>

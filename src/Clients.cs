@@ -227,9 +227,8 @@ namespace WinformsDrabetroEtiquetteDesktopTest
                 String id = this.dataGridViewClient.CurrentRow.Cells[0].Value.ToString();
                 is_creation = false;
                 is_update = true;
-                Entreprise ct_en = await ClientRepository.displayForUpdate(id);
                 // This is assigned before formEnabled(false), which reads it to fill the fields.
-                current_entreprise = ct_en;
+                current_entreprise = await ClientRepository.displayForUpdate(id);
                 formEnabled(false);
 
             }

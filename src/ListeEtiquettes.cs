@@ -34,17 +34,14 @@ namespace WinformsDrabetroEtiquetteDesktopTest
 
         private async void ListeEtiquettes_Load(object sender, EventArgs e)
         {
-            var bands= await ListeEtiquetteRepository.dataBande();
-            bandeBindingSource.DataSource = bands;
+            bandeBindingSource.DataSource = await ListeEtiquetteRepository.dataBande();
             // Binding the list selects its first item, so clearing it here keeps the tape filter
             // off until the user picks one.
             comboBoxFiltreBande.SelectedItem = null;
 
-            var etiquettes = await ListeEtiquetteRepository.dataEtiquettes();
-            etiquetteBindingSource.DataSource = etiquettes;
+            etiquetteBindingSource.DataSource = await ListeEtiquetteRepository.dataEtiquettes();
 
-            var entreprises = await ListeEtiquetteRepository.dataClients();
-            entrepriseBindingSource.DataSource = entreprises;
+            entrepriseBindingSource.DataSource = await ListeEtiquetteRepository.dataClients();
             comboBoxClientSelection.SelectedItem = null;
 
             // Item order matters: the filter treats index 0 as "Export". "Impression" matches
@@ -86,9 +83,9 @@ namespace WinformsDrabetroEtiquetteDesktopTest
             // Filtering works on a copy, so the binding source keeps the full list for Cancel and
             // for the no-match case.
             var tempEtiquettes = new List<Etiquette>();
-            foreach (Etiquette etiquette2 in etiquetteBindingSource)
+            foreach (Etiquette etiquette in etiquetteBindingSource)
             {
-                tempEtiquettes.Add(etiquette2);
+                tempEtiquettes.Add(etiquette);
             }
 
             if (comboBoxFiltreBande.SelectedItem != null)

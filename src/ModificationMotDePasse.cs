@@ -188,10 +188,10 @@ namespace WinformsDrabetroEtiquetteDesktopTest
                     }
                 }
                 //SET activeChildForm Variable && CLOSE MODIFICATION PASSWORD FORM
-                GenerationEtiquette generation_elt_form = GenerationEtiquette.CreateInstance();
-                generation_elt_form.MdiParent = MdiParent;
-                generation_elt_form.StartPosition = FormStartPosition.CenterScreen;
-                generation_elt_form.Show();
+                GenerationEtiquette generation_etiquette_form = GenerationEtiquette.CreateInstance();
+                generation_etiquette_form.MdiParent = MdiParent;
+                generation_etiquette_form.StartPosition = FormStartPosition.CenterScreen;
+                generation_etiquette_form.Show();
                 this.Close();
             }
 

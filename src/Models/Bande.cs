@@ -45,8 +45,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Models
         /// </summary>
         public override string ToString()
         {
-            String name = this.reference;
-            return name;
+            return this.reference;
         }
     }
 }

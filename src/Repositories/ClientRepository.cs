@@ -92,10 +92,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
             return entrepriseClient;
         }
 
-        /// <summary>
-        /// The parameter named fourn_id holds the client id here.
-        /// </summary>
-        public static async Task<Entreprise> updateClient(string fourn_id, FormUrlEncodedContent input)
+        public static async Task<Entreprise> updateClient(string client_id, FormUrlEncodedContent input)
         {
             Entreprise entrepriseClient = null;
 
@@ -103,7 +100,7 @@ namespace WinformsDrabetroEtiquetteDesktopTest.Repositories
             {
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Program.token);
 
-                using (var res = await client.PutAsync(Program.baseurlApi + "entreprise/" + fourn_id, input))
+                using (var res = await client.PutAsync(Program.baseurlApi + "entreprise/" + client_id, input))
                 using (var content = res.Content)
                 {
                     var data = await content.ReadAsStringAsync();
